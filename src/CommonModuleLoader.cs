@@ -10,16 +10,7 @@ namespace LightSwitchApplication
     using System.IO;
     using System.Reflection;
     using System.Resources;
-    using System.ServiceModel.DomainServices.Client;
-    using System.ServiceModel.DomainServices.Client.ApplicationServices;
-    using System.ServiceModel.DomainServices.Hosting;
-    using System.ServiceModel.DomainServices.Server;
-    using System.ServiceModel.DomainServices.Server.ApplicationServices;
     using System.Windows;
-    using System.Windows.Controls;
-    using System.Windows.Controls.Data;
-    using System.Windows.Controls.Data.DataForm;
-    using System.Windows.Controls.Primitives;
     using Microsoft.LightSwitch;
     using Microsoft.LightSwitch.Framework;
     using Microsoft.LightSwitch.Framework.Base;
@@ -27,23 +18,12 @@ namespace LightSwitchApplication
     using Microsoft.LightSwitch.Details;
     using Microsoft.LightSwitch.Details.Framework;
     using Microsoft.LightSwitch.Details.Framework.Base;
-    using Microsoft.LightSwitch.Extensions;
     using Microsoft.LightSwitch.Security;
-    using Microsoft.LightSwitch.Security.Framework;
-    using Microsoft.LightSwitch.Security.Server;
-    using Microsoft.LightSwitch.Utilities;
-    using Microsoft.LightSwitch.Threading;
-    using Microsoft.LightSwitch.Presentation;
-    using Microsoft.LightSwitch.Presentation.Framework;
-    using Microsoft.LightSwitch.Presentation.XamlTypes.ControlTemplates;
-    using Microsoft.LightSwitch.Presentation.Internal;
-    using Microsoft.LightSwitch.Presentation.Extensions;
     
 #if WINDOWS_PHONE
     using Microsoft.LightSwitch.Host;
     using Microsoft.LightSwitch.Targets.WindowsPhone;
 #else
-    using Microsoft.Windows.Data.DomainServices;
 #endif
     
     #region Model

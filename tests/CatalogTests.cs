@@ -25,6 +25,10 @@ public class CatalogTests
         Assert.Null(tea.Category);
         Assert.Empty(beverages.Products);
         Assert.Same(condiments, syrup.Details.Properties.Category.Value);
+
+        data.SaveChanges();
+        Assert.Same(condiments, data.Products_Single(syrup.Id).Category);
+        Assert.Equal(new[] { syrup }, data.Categories_Single(2).Products);
     }
 
     [Fact]

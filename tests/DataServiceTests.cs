@@ -70,6 +70,7 @@ public class DataServiceTests
         data.SaveChanges();
         Category unsaved = data.Categories.AddNew();
 
+        Assert.Null(data.Categories_SingleOrDefault(unsaved.Id));
         Assert.Null(data.Categories_SingleOrDefault(2));
         Assert.Throws<InvalidOperationException>(() => data.Categories_Single(2));
         Assert.Null(data.Categories_SingleOrDefault(null));
@@ -79,6 +80,7 @@ public class DataServiceTests
         Assert.Same(category, data.Categories_SingleOrDefault(1));
         Assert.Equal(new[] { category, unsaved }, data.Categories);
         Assert.Same(workspace, data.Details.DataWorkspace);
+        Assert.Same(data, data.Categories.Details.DataService);
         Assert.Equal("Categories", data.Details.Properties.Categories.Name);
         Assert.Same(data.Categories, data.Details.Properties.Categories.Value);
     }

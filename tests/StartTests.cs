@@ -31,5 +31,6 @@ public class StartTests
         application.Start();
 
         Assert.Equal(new[] { Permissions.SecurityAdministration }, Permissions.AllPermissions);
+        Assert.Same(application, typeof(DataWorkspace).Assembly.GetType("LightSwitchApplication.Application").GetProperty("Current").GetValue(null));
     }
 }

@@ -10,8 +10,6 @@ namespace Microsoft.LightSwitch.Internal
 
 namespace Microsoft.LightSwitch
 {
-    using System;
-    using System.Collections;
     using System.Collections.Generic;
 
     /// <summary>Collects the validation errors of one entity.</summary>

@@ -4,7 +4,6 @@
 namespace Microsoft.LightSwitch.Details.Framework.Base
 {
     using System;
-    using System.Collections;
     using System.Collections.Generic;
     using System.Linq;
     using System.Runtime.CompilerServices;

@@ -146,8 +146,6 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         /// <summary>The property entries of the entity type, registered as they are made.</summary>
         internal static readonly List<EntityPropertyEntry<TEntity, TDetails>> Entries = new List<EntityPropertyEntry<TEntity, TDetails>>();
 
-        internal TEntity Entity;
-
         public EntitySet<TEntity> EntitySet { get; private set; }
 
         internal abstract IEntityImplementation Implementation { get; }
@@ -166,7 +164,6 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         public static void Initialize(TEntity entity)
         {
             var details = new TDetails();
-            details.Entity = entity;
             details.EntitySet = entity.EntitySet;
             details.Attach();
             entity.Details = details;

@@ -203,8 +203,9 @@ namespace Microsoft.LightSwitch.Details.Framework
                     .OfType<DataServiceEntitySetProperty<TDataService, TDetails, TEntity>.Entry>()
                     .Single(candidate => candidate.Name == entitySetName);
                 EntitySet<TEntity> entitySet = DataServiceDetails<TDataService, TDetails>.GetValue(this.method.dataService, entry);
+                IEntityType<TEntity> entityType = EntityType<TEntity>.Get();
                 TEntity found = this.id.HasValue
-                    ? entitySet.Saved.SingleOrDefault(entity => EntityType<TEntity>.Get().GetId(entity) == this.id.Value)
+                    ? entitySet.Saved.SingleOrDefault(entity => entityType.GetId(entity) == this.id.Value)
                     : null;
                 if (found == null && !this.method.name.EndsWith("_SingleOrDefault", StringComparison.Ordinal))
                 {

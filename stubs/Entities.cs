@@ -92,17 +92,19 @@ namespace Microsoft.LightSwitch.Framework
 
         void IEntitySetStore.Validate()
         {
+            IEntityType<T> entityType = EntityType<T>.Get();
             foreach (T entity in this.added)
             {
-                EntityType<T>.Get().Validate(entity);
+                entityType.Validate(entity);
             }
         }
 
         void IEntitySetStore.Store()
         {
+            IEntityType<T> entityType = EntityType<T>.Get();
             foreach (T entity in this.added)
             {
-                EntityType<T>.Get().SetId(entity, ++this.lastId);
+                entityType.SetId(entity, ++this.lastId);
                 this.Saved.Add(entity);
             }
             this.added.Clear();

@@ -211,9 +211,12 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
                 EntityType<TEntity>.Current = this;
             }
 
-            private static EntityValueEntry<TEntity, TDetails, int> Key
+            private EntityValueEntry<TEntity, TDetails, int> key;
+
+            /// <summary>The entry of the key, Id, found once among the type's property entries.</summary>
+            private EntityValueEntry<TEntity, TDetails, int> Key
             {
-                get { return Entries.OfType<EntityValueEntry<TEntity, TDetails, int>>().Single(entry => entry.Name == "Id"); }
+                get { return this.key ?? (this.key = Entries.OfType<EntityValueEntry<TEntity, TDetails, int>>().Single(entry => entry.Name == "Id")); }
             }
 
             TEntity IEntityType<TEntity>.CreateNew(EntitySet<TEntity> entitySet)
@@ -238,12 +241,12 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
             int IEntityType<TEntity>.GetId(TEntity entity)
             {
-                return Key.GetImplementationValue(entity.Details);
+                return this.Key.GetImplementationValue(entity.Details);
             }
 
             void IEntityType<TEntity>.SetId(TEntity entity, int id)
             {
-                Key.SetImplementationValue(entity.Details, id);
+                this.Key.SetImplementationValue(entity.Details, id);
             }
         }
     }

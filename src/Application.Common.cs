@@ -106,7 +106,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 __InvoicesEntry = new Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<global::LightSwitchApplication.Invoices, global::LightSwitchApplication.Invoices.DetailsClass>.Entry(__Invoices_CreateNew, __Invoices_Created, __Invoices_AllowSaveWithErrors);
-                var __tempMember1 = Invoices.DetailsClass.PropertySetProperties.Id;
+                _ = Invoices.DetailsClass.PropertySetProperties.Id;
             }
     
             #endregion

@@ -371,15 +371,14 @@ namespace LightSwitchApplication
             {
                 // class constructor to force the statics of MethodSetProperties to be initialized
 
-                var foo1 = MethodSetProperties.Invoices_Single;
+                _ = MethodSetProperties.Invoices_Single;
                 // Reading any one static field makes C# run every static field initializer of that
                 // class, so this read builds all the PropertySetProperties entries, as the read
                 // above does for MethodSetProperties. DetailsClass declares a static constructor,
                 // so both reads happen before any DetailsClass is created or any of its static
                 // members is used. If a read is removed, that class's entries are built at the
-                // latest when one of its fields is first read. The reads are assigned to locals
-                // because a bare field access is not a valid C# statement.
-                var foo2 = PropertySetProperties.Invoices;
+                // latest when one of its fields is first read.
+                _ = PropertySetProperties.Invoices;
             }
             
             /// <summary>

@@ -215,7 +215,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 DetailsClass.__AppointmentEntry = new Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<LightSwitchApplication.Appointment, LightSwitchApplication.Appointment.DetailsClass>.Entry(DetailsClass.__Appointment_CreateNew, DetailsClass.__Appointment_Created, DetailsClass.__Appointment_AllowSaveWithErrors);
-                var __1 = DetailsClass.PropertySetProperties.Id;
+                _ = DetailsClass.PropertySetProperties.Id;
             }
             
             private static Appointment __Appointment_CreateNew(EntitySet<Appointment> es)

@@ -180,7 +180,7 @@ namespace LightSwitchApplication
 				// Reading one static field here forces the PropertySetProperties type to
 				// initialize before any DetailsClass instance exists. Its property entries are
 				// then registered by the time Initialize runs for the first Category.
-				var idEntry = LightSwitchApplication.Category.DetailsClass.PropertySetProperties.Id;
+				_ = LightSwitchApplication.Category.DetailsClass.PropertySetProperties.Id;
 			}
 
 			/// <summary>

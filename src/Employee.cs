@@ -91,7 +91,7 @@ namespace LightSwitchApplication
 			static DetailsClass()
 			{
 				// Reading one static field makes the property entries before the first Employee.
-				var idEntry = LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.Id;
+				_ = LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.Id;
 			}
 
 			private static LightSwitchApplication.Employee __Employee_CreateNew(Microsoft.LightSwitch.Framework.EntitySet<LightSwitchApplication.Employee> es)

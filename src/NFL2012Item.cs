@@ -212,7 +212,7 @@ namespace LightSwitchApplication
             {
                 __NFL2012ItemEntry = new Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<global::LightSwitchApplication.NFL2012Item, global::LightSwitchApplication.NFL2012Item.DetailsClass>.Entry(__NFL2012Item_CreateNew, __NFL2012Item_Created, __NFL2012Item_AllowSaveWithErrors);
 
-                PropertySetProperties.Id.GetType();
+                _ = PropertySetProperties.Id;
             }
 
             private static global::LightSwitchApplication.NFL2012Item __NFL2012Item_CreateNew(Microsoft.LightSwitch.Framework.EntitySet<global::LightSwitchApplication.NFL2012Item> es)

@@ -144,7 +144,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 DetailsClass.__NFLDivisionEntry = new EntityDetails<NFLDivision, NFLDivision.DetailsClass>.Entry(new Func<EntitySet<NFLDivision>, NFLDivision>(DetailsClass.__NFLDivision_CreateNew), new Action<NFLDivision>(DetailsClass.__NFLDivision_Created), new Func<NFLDivision, bool>(DetailsClass.__NFLDivision_AllowSaveWithErrors));
-                object idEntry = (object)PropertySetProperties.Id;
+                _ = PropertySetProperties.Id;
             }
 
             private static NFLDivision __NFLDivision_CreateNew(EntitySet<NFLDivision> es)

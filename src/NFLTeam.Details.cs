@@ -61,8 +61,7 @@ namespace LightSwitchApplication
             /// </summary>
             static DetailsClass()
             {
-                // The local variable is never read; the access itself is the point and must stay.
-                var initializeEntry = PropertySetProperties.Id;
+                _ = PropertySetProperties.Id;
             }
 
             #region Entity detail methods

@@ -219,7 +219,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 __ProductEntry = new Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<LightSwitchApplication.Product, LightSwitchApplication.Product.DetailsClass>.Entry(__Product_CreateNew, __Product_Created, __Product_AllowSaveWithErrors);
-                object ph1 = LightSwitchApplication.Product.DetailsClass.PropertySetProperties.@Id;
+                _ = LightSwitchApplication.Product.DetailsClass.PropertySetProperties.@Id;
             }
             
             private static LightSwitchApplication.Product __Product_CreateNew(Microsoft.LightSwitch.Framework.EntitySet<LightSwitchApplication.Product> es)

@@ -124,8 +124,7 @@ namespace LightSwitchApplication
    
             private static bool __Invoices_AllowSaveWithErrors(global::LightSwitchApplication.Invoices e)
             {
-                var rule_result = false;
-                return rule_result;
+                return false;
             }
     
             #endregion
@@ -441,8 +440,7 @@ namespace LightSwitchApplication
     
                 private static bool _Id_ComputeIsReadOnly(global::LightSwitchApplication.Invoices entity)
                 {
-                    bool rule_result = false;
-                    return rule_result;
+                    return false;
                 }
     
                 private static void _Id_Validate(global::LightSwitchApplication.Invoices entity, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -477,8 +475,7 @@ namespace LightSwitchApplication
     
                 private static bool _ShipName_ComputeIsReadOnly(global::LightSwitchApplication.Invoices entity)
                 {
-                    bool rule_result = false;
-                    return rule_result;
+                    return false;
                 }
     
                 private static void _ShipName_Validate(global::LightSwitchApplication.Invoices entity, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -513,8 +510,7 @@ namespace LightSwitchApplication
     
                 private static bool _ShipAddress_ComputeIsReadOnly(global::LightSwitchApplication.Invoices entity)
                 {
-                    bool rule_result = false;
-                    return rule_result;
+                    return false;
                 }
     
                 private static void _ShipAddress_Validate(global::LightSwitchApplication.Invoices entity, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -549,8 +545,7 @@ namespace LightSwitchApplication
     
                 private static bool _ShipCity_ComputeIsReadOnly(global::LightSwitchApplication.Invoices entity)
                 {
-                    bool rule_result = false;
-                    return rule_result;
+                    return false;
                 }
     
                 private static void _ShipCity_Validate(global::LightSwitchApplication.Invoices entity, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -585,8 +580,7 @@ namespace LightSwitchApplication
     
                 private static bool _ShipRegion_ComputeIsReadOnly(global::LightSwitchApplication.Invoices entity)
                 {
-                    bool rule_result = false;
-                    return rule_result;
+                    return false;
                 }
     
                 private static void _ShipRegion_Validate(global::LightSwitchApplication.Invoices entity, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -621,8 +615,7 @@ namespace LightSwitchApplication
     
                 private static bool _ShipPostalCode_ComputeIsReadOnly(global::LightSwitchApplication.Invoices entity)
                 {
-                    bool rule_result = false;
-                    return rule_result;
+                    return false;
                 }
     
                 private static void _ShipPostalCode_Validate(global::LightSwitchApplication.Invoices entity, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -657,8 +650,7 @@ namespace LightSwitchApplication
     
                 private static bool _ShipCountry_ComputeIsReadOnly(global::LightSwitchApplication.Invoices entity)
                 {
-                    bool rule_result = false;
-                    return rule_result;
+                    return false;
                 }
     
                 private static void _ShipCountry_Validate(global::LightSwitchApplication.Invoices entity, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -693,8 +685,7 @@ namespace LightSwitchApplication
     
                 private static bool _CustomerID_ComputeIsReadOnly(global::LightSwitchApplication.Invoices entity)
                 {
-                    bool rule_result = false;
-                    return rule_result;
+                    return false;
                 }
     
                 private static void _CustomerID_Validate(global::LightSwitchApplication.Invoices entity, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -729,8 +720,7 @@ namespace LightSwitchApplication
     
                 private static bool _CustomerName_ComputeIsReadOnly(global::LightSwitchApplication.Invoices entity)
                 {
-                    bool rule_result = false;
-                    return rule_result;
+                    return false;
                 }
     
                 private static void _CustomerName_Validate(global::LightSwitchApplication.Invoices entity, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -765,8 +755,7 @@ namespace LightSwitchApplication
     
                 private static bool _Address_ComputeIsReadOnly(global::LightSwitchApplication.Invoices entity)
                 {
-                    bool rule_result = false;
-                    return rule_result;
+                    return false;
                 }
     
                 private static void _Address_Validate(global::LightSwitchApplication.Invoices entity, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -801,8 +790,7 @@ namespace LightSwitchApplication
     
                 private static bool _City_ComputeIsReadOnly(global::LightSwitchApplication.Invoices entity)
                 {
-                    bool rule_result = false;
-                    return rule_result;
+                    return false;
                 }
     
                 private static void _City_Validate(global::LightSwitchApplication.Invoices entity, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -837,8 +825,7 @@ namespace LightSwitchApplication
     
                 private static bool _Region_ComputeIsReadOnly(global::LightSwitchApplication.Invoices entity)
                 {
-                    bool rule_result = false;
-                    return rule_result;
+                    return false;
                 }
     
                 private static void _Region_Validate(global::LightSwitchApplication.Invoices entity, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -873,8 +860,7 @@ namespace LightSwitchApplication
     
                 private static bool _PostalCode_ComputeIsReadOnly(global::LightSwitchApplication.Invoices entity)
                 {
-                    bool rule_result = false;
-                    return rule_result;
+                    return false;
                 }
     
                 private static void _PostalCode_Validate(global::LightSwitchApplication.Invoices entity, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -909,8 +895,7 @@ namespace LightSwitchApplication
     
                 private static bool _Country_ComputeIsReadOnly(global::LightSwitchApplication.Invoices entity)
                 {
-                    bool rule_result = false;
-                    return rule_result;
+                    return false;
                 }
     
                 private static void _Country_Validate(global::LightSwitchApplication.Invoices entity, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -945,8 +930,7 @@ namespace LightSwitchApplication
     
                 private static bool _Salesperson_ComputeIsReadOnly(global::LightSwitchApplication.Invoices entity)
                 {
-                    bool rule_result = false;
-                    return rule_result;
+                    return false;
                 }
     
                 private static void _Salesperson_Validate(global::LightSwitchApplication.Invoices entity, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -981,8 +965,7 @@ namespace LightSwitchApplication
     
                 private static bool _OrderID_ComputeIsReadOnly(global::LightSwitchApplication.Invoices entity)
                 {
-                    bool rule_result = false;
-                    return rule_result;
+                    return false;
                 }
     
                 private static void _OrderID_Validate(global::LightSwitchApplication.Invoices entity, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1017,8 +1000,7 @@ namespace LightSwitchApplication
     
                 private static bool _OrderDate_ComputeIsReadOnly(global::LightSwitchApplication.Invoices entity)
                 {
-                    bool rule_result = false;
-                    return rule_result;
+                    return false;
                 }
     
                 private static void _OrderDate_Validate(global::LightSwitchApplication.Invoices entity, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1053,8 +1035,7 @@ namespace LightSwitchApplication
     
                 private static bool _RequiredDate_ComputeIsReadOnly(global::LightSwitchApplication.Invoices entity)
                 {
-                    bool rule_result = false;
-                    return rule_result;
+                    return false;
                 }
     
                 private static void _RequiredDate_Validate(global::LightSwitchApplication.Invoices entity, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1089,8 +1070,7 @@ namespace LightSwitchApplication
     
                 private static bool _ShippedDate_ComputeIsReadOnly(global::LightSwitchApplication.Invoices entity)
                 {
-                    bool rule_result = false;
-                    return rule_result;
+                    return false;
                 }
     
                 private static void _ShippedDate_Validate(global::LightSwitchApplication.Invoices entity, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1125,8 +1105,7 @@ namespace LightSwitchApplication
     
                 private static bool _ShipperName_ComputeIsReadOnly(global::LightSwitchApplication.Invoices entity)
                 {
-                    bool rule_result = false;
-                    return rule_result;
+                    return false;
                 }
     
                 private static void _ShipperName_Validate(global::LightSwitchApplication.Invoices entity, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1161,8 +1140,7 @@ namespace LightSwitchApplication
     
                 private static bool _ProductID_ComputeIsReadOnly(global::LightSwitchApplication.Invoices entity)
                 {
-                    bool rule_result = false;
-                    return rule_result;
+                    return false;
                 }
     
                 private static void _ProductID_Validate(global::LightSwitchApplication.Invoices entity, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1197,8 +1175,7 @@ namespace LightSwitchApplication
     
                 private static bool _ProductName_ComputeIsReadOnly(global::LightSwitchApplication.Invoices entity)
                 {
-                    bool rule_result = false;
-                    return rule_result;
+                    return false;
                 }
     
                 private static void _ProductName_Validate(global::LightSwitchApplication.Invoices entity, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1233,8 +1210,7 @@ namespace LightSwitchApplication
     
                 private static bool _UnitPrice_ComputeIsReadOnly(global::LightSwitchApplication.Invoices entity)
                 {
-                    bool rule_result = false;
-                    return rule_result;
+                    return false;
                 }
     
                 private static void _UnitPrice_Validate(global::LightSwitchApplication.Invoices entity, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1269,8 +1245,7 @@ namespace LightSwitchApplication
     
                 private static bool _Quantity_ComputeIsReadOnly(global::LightSwitchApplication.Invoices entity)
                 {
-                    bool rule_result = false;
-                    return rule_result;
+                    return false;
                 }
     
                 private static void _Quantity_Validate(global::LightSwitchApplication.Invoices entity, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1305,8 +1280,7 @@ namespace LightSwitchApplication
     
                 private static bool _Discount_ComputeIsReadOnly(global::LightSwitchApplication.Invoices entity)
                 {
-                    bool rule_result = false;
-                    return rule_result;
+                    return false;
                 }
     
                 private static void _Discount_Validate(global::LightSwitchApplication.Invoices entity, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1341,8 +1315,7 @@ namespace LightSwitchApplication
     
                 private static bool _ExtendedPrice_ComputeIsReadOnly(global::LightSwitchApplication.Invoices entity)
                 {
-                    bool rule_result = false;
-                    return rule_result;
+                    return false;
                 }
     
                 private static void _ExtendedPrice_Validate(global::LightSwitchApplication.Invoices entity, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1377,8 +1350,7 @@ namespace LightSwitchApplication
     
                 private static bool _Freight_ComputeIsReadOnly(global::LightSwitchApplication.Invoices entity)
                 {
-                    bool rule_result = false;
-                    return rule_result;
+                    return false;
                 }
     
                 private static void _Freight_Validate(global::LightSwitchApplication.Invoices entity, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1413,8 +1385,7 @@ namespace LightSwitchApplication
     
                 private static bool _RowVersion_ComputeIsReadOnly(global::LightSwitchApplication.Invoices entity)
                 {
-                    bool rule_result = false;
-                    return rule_result;
+                    return false;
                 }
     
                 private static void _RowVersion_Validate(global::LightSwitchApplication.Invoices entity, Microsoft.LightSwitch.EntityValidationResultsBuilder results)

@@ -229,8 +229,7 @@ namespace LightSwitchApplication
             
             private static bool __Appointment_AllowSaveWithErrors(Appointment e)
             {
-                bool result = false;
-                return result;
+                return false;
             }
             
             public DetailsClass()
@@ -444,8 +443,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Id_ComputeIsReadOnly(Appointment e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _Id_Validate(Appointment e, EntityValidationResultsBuilder r)
@@ -473,8 +471,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Guid_ComputeIsReadOnly(Appointment e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _Guid_Validate(Appointment e, EntityValidationResultsBuilder r)
@@ -502,8 +499,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Subject_ComputeIsReadOnly(Appointment e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _Subject_Validate(Appointment e, EntityValidationResultsBuilder r)
@@ -531,8 +527,7 @@ namespace LightSwitchApplication
                 
                 private static bool _StartTime_ComputeIsReadOnly(Appointment e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _StartTime_Validate(Appointment e, EntityValidationResultsBuilder r)
@@ -560,8 +555,7 @@ namespace LightSwitchApplication
                 
                 private static bool _EndTime_ComputeIsReadOnly(Appointment e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _EndTime_Validate(Appointment e, EntityValidationResultsBuilder r)
@@ -589,8 +583,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Body_ComputeIsReadOnly(Appointment e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _Body_Validate(Appointment e, EntityValidationResultsBuilder r)
@@ -618,8 +611,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Location_ComputeIsReadOnly(Appointment e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _Location_Validate(Appointment e, EntityValidationResultsBuilder r)
@@ -647,8 +639,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Properties_ComputeIsReadOnly(Appointment e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _Properties_Validate(Appointment e, EntityValidationResultsBuilder r)
@@ -676,8 +667,7 @@ namespace LightSwitchApplication
                 
                 private static bool _RowVersion_ComputeIsReadOnly(Appointment e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _RowVersion_Validate(Appointment e, EntityValidationResultsBuilder r)

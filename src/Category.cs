@@ -201,8 +201,7 @@ namespace LightSwitchApplication
 			/// </summary>
 			private static bool __Category_AllowSaveWithErrors(LightSwitchApplication.Category e)
 			{
-				var result = false;
-				return result;
+				return false;
 			}
 
 			public DetailsClass()
@@ -336,8 +335,7 @@ namespace LightSwitchApplication
 				/// </summary>
 				private static bool _Id_ComputeIsReadOnly(LightSwitchApplication.Category e)
 				{
-					var result = false;
-					return result;
+					return false;
 				}
 
 				/// <summary>
@@ -384,8 +382,7 @@ namespace LightSwitchApplication
 				/// </summary>
 				private static bool _Name_ComputeIsReadOnly(LightSwitchApplication.Category e)
 				{
-					var result = false;
-					return result;
+					return false;
 				}
 
 				private static void _Name_Validate(LightSwitchApplication.Category e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -422,8 +419,7 @@ namespace LightSwitchApplication
 
 				private static bool _Description_ComputeIsReadOnly(LightSwitchApplication.Category e)
 				{
-					var result = false;
-					return result;
+					return false;
 				}
 
 				private static void _Description_Validate(LightSwitchApplication.Category e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -464,8 +460,7 @@ namespace LightSwitchApplication
 				/// </summary>
 				private static bool _RowVersion_ComputeIsReadOnly(LightSwitchApplication.Category e)
 				{
-					var result = false;
-					return result;
+					return false;
 				}
 
 				private static void _RowVersion_Validate(LightSwitchApplication.Category e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)

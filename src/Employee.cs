@@ -105,8 +105,7 @@ namespace LightSwitchApplication
 
 			private static bool __Employee_AllowSaveWithErrors(LightSwitchApplication.Employee e)
 			{
-				var result = false;
-				return result;
+				return false;
 			}
 
 			public DetailsClass()
@@ -175,8 +174,7 @@ namespace LightSwitchApplication
 
 				private static bool _Id_ComputeIsReadOnly(LightSwitchApplication.Employee e)
 				{
-					var result = false;
-					return result;
+					return false;
 				}
 
 				private static void _Id_Validate(LightSwitchApplication.Employee e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -208,8 +206,7 @@ namespace LightSwitchApplication
 
 				private static bool _RowVersion_ComputeIsReadOnly(LightSwitchApplication.Employee e)
 				{
-					var result = false;
-					return result;
+					return false;
 				}
 
 				private static void _RowVersion_Validate(LightSwitchApplication.Employee e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)

@@ -226,8 +226,7 @@ namespace LightSwitchApplication
 
             private static bool __NFL2012Item_AllowSaveWithErrors(global::LightSwitchApplication.NFL2012Item e)
             {
-                System.Boolean? allowSaveWithErrors = null;
-                return allowSaveWithErrors.GetValueOrDefault();
+                return false;
             }
 
             public DetailsClass()
@@ -364,8 +363,7 @@ namespace LightSwitchApplication
 
                 private static System.Boolean _Id_ComputeIsReadOnly(global::LightSwitchApplication.NFL2012Item e)
                 {
-                    System.Boolean? computeIsReadOnly = null;
-                    return computeIsReadOnly.GetValueOrDefault();
+                    return false;
                 }
 
                 private static void _Id_Validate(global::LightSwitchApplication.NFL2012Item e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -403,8 +401,7 @@ namespace LightSwitchApplication
 
                 private static System.Boolean _Guid_ComputeIsReadOnly(global::LightSwitchApplication.NFL2012Item e)
                 {
-                    System.Boolean? computeIsReadOnly = null;
-                    return computeIsReadOnly.GetValueOrDefault();
+                    return false;
                 }
 
                 private static void _Guid_Validate(global::LightSwitchApplication.NFL2012Item e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -442,8 +439,7 @@ namespace LightSwitchApplication
 
                 private static System.Boolean _Subject_ComputeIsReadOnly(global::LightSwitchApplication.NFL2012Item e)
                 {
-                    System.Boolean? computeIsReadOnly = null;
-                    return computeIsReadOnly.GetValueOrDefault();
+                    return false;
                 }
 
                 private static void _Subject_Validate(global::LightSwitchApplication.NFL2012Item e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -481,8 +477,7 @@ namespace LightSwitchApplication
 
                 private static System.Boolean _StartTime_ComputeIsReadOnly(global::LightSwitchApplication.NFL2012Item e)
                 {
-                    System.Boolean? computeIsReadOnly = null;
-                    return computeIsReadOnly.GetValueOrDefault();
+                    return false;
                 }
 
                 private static void _StartTime_Validate(global::LightSwitchApplication.NFL2012Item e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -520,8 +515,7 @@ namespace LightSwitchApplication
 
                 private static System.Boolean _EndTime_ComputeIsReadOnly(global::LightSwitchApplication.NFL2012Item e)
                 {
-                    System.Boolean? computeIsReadOnly = null;
-                    return computeIsReadOnly.GetValueOrDefault();
+                    return false;
                 }
 
                 private static void _EndTime_Validate(global::LightSwitchApplication.NFL2012Item e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -559,8 +553,7 @@ namespace LightSwitchApplication
 
                 private static System.Boolean _Body_ComputeIsReadOnly(global::LightSwitchApplication.NFL2012Item e)
                 {
-                    System.Boolean? computeIsReadOnly = null;
-                    return computeIsReadOnly.GetValueOrDefault();
+                    return false;
                 }
 
                 private static void _Body_Validate(global::LightSwitchApplication.NFL2012Item e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -598,8 +591,7 @@ namespace LightSwitchApplication
 
                 private static System.Boolean _Location_ComputeIsReadOnly(global::LightSwitchApplication.NFL2012Item e)
                 {
-                    System.Boolean? computeIsReadOnly = null;
-                    return computeIsReadOnly.GetValueOrDefault();
+                    return false;
                 }
 
                 private static void _Location_Validate(global::LightSwitchApplication.NFL2012Item e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -637,8 +629,7 @@ namespace LightSwitchApplication
 
                 private static System.Boolean _Properties_ComputeIsReadOnly(global::LightSwitchApplication.NFL2012Item e)
                 {
-                    System.Boolean? computeIsReadOnly = null;
-                    return computeIsReadOnly.GetValueOrDefault();
+                    return false;
                 }
 
                 private static void _Properties_Validate(global::LightSwitchApplication.NFL2012Item e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -676,8 +667,7 @@ namespace LightSwitchApplication
 
                 private static System.Boolean _RowVersion_ComputeIsReadOnly(global::LightSwitchApplication.NFL2012Item e)
                 {
-                    System.Boolean? computeIsReadOnly = null;
-                    return computeIsReadOnly.GetValueOrDefault();
+                    return false;
                 }
 
                 private static void _RowVersion_Validate(global::LightSwitchApplication.NFL2012Item e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)

@@ -158,8 +158,7 @@ namespace LightSwitchApplication
 
             private static bool __NFLDivision_AllowSaveWithErrors(NFLDivision e)
             {
-                bool result = false;
-                return result;
+                return false;
             }
 
             public DetailsClass()
@@ -246,8 +245,7 @@ namespace LightSwitchApplication
                 }
                 private static bool _Id_ComputeIsReadOnly(NFLDivision e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 private static void _Id_Validate(NFLDivision e, EntityValidationResultsBuilder r)
                 {
@@ -270,8 +268,7 @@ namespace LightSwitchApplication
                 }
                 private static bool _Guid_ComputeIsReadOnly(NFLDivision e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 private static void _Guid_Validate(NFLDivision e, EntityValidationResultsBuilder r)
                 {
@@ -294,8 +291,7 @@ namespace LightSwitchApplication
                 }
                 private static bool _Name_ComputeIsReadOnly(NFLDivision e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 private static void _Name_Validate(NFLDivision e, EntityValidationResultsBuilder r)
                 {
@@ -318,8 +314,7 @@ namespace LightSwitchApplication
                 }
                 private static bool _RowVersion_ComputeIsReadOnly(NFLDivision e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 private static void _RowVersion_Validate(NFLDivision e, EntityValidationResultsBuilder r)
                 {

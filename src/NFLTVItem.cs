@@ -231,8 +231,7 @@ namespace LightSwitchApplication
             private static bool __NFLTVItem_AllowSaveWithErrors(NFLTVItem e)
             {
                 // Returning false means a record that has validation errors is never saved.
-                var __result = false;
-                return __result;
+                return false;
             }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
@@ -402,8 +401,7 @@ namespace LightSwitchApplication
                 {
                     // Id is never reported as read-only by this entity. Any read-only rule would
                     // have to come from somewhere else.
-                    var __result = false;
-                    return __result;
+                    return false;
                 }
                 /// <summary>
                 /// NFLTVItem.Id validation computation.
@@ -464,8 +462,7 @@ namespace LightSwitchApplication
                 /// <returns></returns>
                 private static bool _Guid_ComputeIsReadOnly(NFLTVItem e)
                 {
-                    var __result = false;
-                    return __result;
+                    return false;
                 }
                 /// <summary>
                 /// NFLTVItem.Guid validation computation.
@@ -522,8 +519,7 @@ namespace LightSwitchApplication
                 /// <returns></returns>
                 private static bool _Name_ComputeIsReadOnly(NFLTVItem e)
                 {
-                    var __result = false;
-                    return __result;
+                    return false;
                 }
                 /// <summary>
                 /// NFLTVItem.Name validation computation.
@@ -582,8 +578,7 @@ namespace LightSwitchApplication
                 /// <returns></returns>
                 private static bool _RowVersion_ComputeIsReadOnly(NFLTVItem e)
                 {
-                    var __result = false;
-                    return __result;
+                    return false;
                 }
                 /// <summary>
                 /// NFLTVItem.RowVersion validation computation.

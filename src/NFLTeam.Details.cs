@@ -87,8 +87,7 @@ namespace LightSwitchApplication
             private static bool __NFLTeam_AllowSaveWithErrors(
                 NFLTeam e)
             {
-                bool result = false;
-                return result;
+                return false;
             }
             #endregion Entity detail methods
 

@@ -46,8 +46,7 @@ namespace LightSwitchApplication
                 private static bool _Id_ComputeIsReadOnly(
                     NFLTeam e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 /// <summary>
@@ -106,8 +105,7 @@ namespace LightSwitchApplication
                 private static bool _Guid_ComputeIsReadOnly(
                     NFLTeam e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 /// <summary>
@@ -166,8 +164,7 @@ namespace LightSwitchApplication
                 private static bool _Name_ComputeIsReadOnly(
                     NFLTeam e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 /// <summary>
@@ -227,8 +224,7 @@ namespace LightSwitchApplication
                 private static bool _FullName_ComputeIsReadOnly(
                     NFLTeam e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 /// <summary>
@@ -287,8 +283,7 @@ namespace LightSwitchApplication
                 private static bool _RowVersion_ComputeIsReadOnly(
                     NFLTeam e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 /// <summary>

@@ -233,11 +233,7 @@ namespace LightSwitchApplication
             
             private static bool __Product_AllowSaveWithErrors(LightSwitchApplication.Product e)
             {
-                #pragma warning disable 162
-                global::System.Boolean result_47_29;
-                result_47_29 = false;
-                return result_47_29;
-                #pragma warning restore 162
+                return false;
             }
             
             #region Static Data
@@ -484,11 +480,7 @@ namespace LightSwitchApplication
 
                 private static bool _Id_ComputeIsReadOnly(LightSwitchApplication.Product e)
                 {
-                    #pragma warning disable 162
-                    global::System.Boolean result_35_29;
-                    result_35_29 = false;
-                    return result_35_29;
-                    #pragma warning restore 162
+                    return false;
                 }
 
                 private static void _Id_Validate(
@@ -538,11 +530,7 @@ namespace LightSwitchApplication
 
                 private static bool _Name_ComputeIsReadOnly(LightSwitchApplication.Product e)
                 {
-                    #pragma warning disable 162
-                    global::System.Boolean result_45_29;
-                    result_45_29 = false;
-                    return result_45_29;
-                    #pragma warning restore 162
+                    return false;
                 }
 
                 private static void _Name_Validate(
@@ -592,11 +580,7 @@ namespace LightSwitchApplication
 
                 private static bool _QuantityPerUnit_ComputeIsReadOnly(LightSwitchApplication.Product e)
                 {
-                    #pragma warning disable 162
-                    global::System.Boolean result_55_29;
-                    result_55_29 = false;
-                    return result_55_29;
-                    #pragma warning restore 162
+                    return false;
                 }
 
                 private static void _QuantityPerUnit_Validate(
@@ -646,11 +630,7 @@ namespace LightSwitchApplication
 
                 private static bool _UnitPrice_ComputeIsReadOnly(LightSwitchApplication.Product e)
                 {
-                    #pragma warning disable 162
-                    global::System.Boolean result_65_29;
-                    result_65_29 = false;
-                    return result_65_29;
-                    #pragma warning restore 162
+                    return false;
                 }
 
                 private static void _UnitPrice_Validate(
@@ -700,11 +680,7 @@ namespace LightSwitchApplication
 
                 private static bool _UnitsInStock_ComputeIsReadOnly(LightSwitchApplication.Product e)
                 {
-                    #pragma warning disable 162
-                    global::System.Boolean result_75_29;
-                    result_75_29 = false;
-                    return result_75_29;
-                    #pragma warning restore 162
+                    return false;
                 }
 
                 private static void _UnitsInStock_Validate(
@@ -754,11 +730,7 @@ namespace LightSwitchApplication
 
                 private static bool _UnitsOnOrder_ComputeIsReadOnly(LightSwitchApplication.Product e)
                 {
-                    #pragma warning disable 162
-                    global::System.Boolean result_85_29;
-                    result_85_29 = false;
-                    return result_85_29;
-                    #pragma warning restore 162
+                    return false;
                 }
 
                 private static void _UnitsOnOrder_Validate(
@@ -808,11 +780,7 @@ namespace LightSwitchApplication
 
                 private static bool _ReorderLevel_ComputeIsReadOnly(LightSwitchApplication.Product e)
                 {
-                    #pragma warning disable 162
-                    global::System.Boolean result_95_29;
-                    result_95_29 = false;
-                    return result_95_29;
-                    #pragma warning restore 162
+                    return false;
                 }
 
                 private static void _ReorderLevel_Validate(
@@ -862,11 +830,7 @@ namespace LightSwitchApplication
 
                 private static bool _Discontinued_ComputeIsReadOnly(LightSwitchApplication.Product e)
                 {
-                    #pragma warning disable 162
-                    global::System.Boolean result_105_29;
-                    result_105_29 = false;
-                    return result_105_29;
-                    #pragma warning restore 162
+                    return false;
                 }
 
                 private static void _Discontinued_Validate(
@@ -916,11 +880,7 @@ namespace LightSwitchApplication
 
                 private static bool _RowVersion_ComputeIsReadOnly(LightSwitchApplication.Product e)
                 {
-                    #pragma warning disable 162
-                    global::System.Boolean result_115_29;
-                    result_115_29 = false;
-                    return result_115_29;
-                    #pragma warning restore 162
+                    return false;
                 }
 
                 private static void _RowVersion_Validate(
@@ -970,11 +930,7 @@ namespace LightSwitchApplication
 
                 private static bool _Category_ComputeIsReadOnly(LightSwitchApplication.Product e)
                 {
-                    #pragma warning disable 162
-                    global::System.Boolean result_129_29;
-                    result_129_29 = false;
-                    return result_129_29;
-                    #pragma warning restore 162
+                    return false;
                 }
 
                 private static void _Category_Validate(

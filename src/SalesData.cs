@@ -261,8 +261,7 @@ namespace LightSwitchApplication
             /// </summary>
             private static bool __SalesData_AllowSaveWithErrors(SalesData e)
             {
-                bool c = false;
-                return c;
+                return false;
             }
 
             /// <summary>
@@ -407,8 +406,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _Id_ComputeIsReadOnly(SalesData e)
                 {
-                    bool c = false;
-                    return c;
+                    return false;
                 }
 
                 /// <summary>
@@ -450,8 +448,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _Sales_ComputeIsReadOnly(SalesData e)
                 {
-                    bool c = false;
-                    return c;
+                    return false;
                 }
 
                 /// <summary>
@@ -486,8 +483,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _OrderDate_ComputeIsReadOnly(SalesData e)
                 {
-                    bool c = false;
-                    return c;
+                    return false;
                 }
 
                 /// <summary>
@@ -526,8 +522,7 @@ namespace LightSwitchApplication
 
                 private static bool _Product_ComputeIsReadOnly(SalesData e)
                 {
-                    bool c = false;
-                    return c;
+                    return false;
                 }
 
                 /// <summary>
@@ -560,8 +555,7 @@ namespace LightSwitchApplication
 
                 private static bool _Customer_ComputeIsReadOnly(SalesData e)
                 {
-                    bool c = false;
-                    return c;
+                    return false;
                 }
 
                 private static void _Customer_Validate(SalesData e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -590,8 +584,7 @@ namespace LightSwitchApplication
 
                 private static bool _Country_ComputeIsReadOnly(SalesData e)
                 {
-                    bool c = false;
-                    return c;
+                    return false;
                 }
 
                 private static void _Country_Validate(SalesData e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -619,8 +612,7 @@ namespace LightSwitchApplication
 
                 private static bool _Employee_ComputeIsReadOnly(SalesData e)
                 {
-                    bool c = false;
-                    return c;
+                    return false;
                 }
 
                 private static void _Employee_Validate(SalesData e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -648,8 +640,7 @@ namespace LightSwitchApplication
 
                 private static bool _Category_ComputeIsReadOnly(SalesData e)
                 {
-                    bool c = false;
-                    return c;
+                    return false;
                 }
 
                 private static void _Category_Validate(SalesData e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -682,8 +673,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _RowVersion_ComputeIsReadOnly(SalesData e)
                 {
-                    bool c = false;
-                    return c;
+                    return false;
                 }
 
                 /// <summary>

@@ -48,7 +48,7 @@ namespace LightSwitchApplication
 				// EntitySet and then to that set's data service. It assumes the entity is attached
 				// to a set, so an entity built with the parameterless constructor has no set to
 				// walk through.
-				return (LightSwitchApplication.DataWorkspace)((Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<Microsoft.LightSwitch.Framework.EntitySet<LightSwitchApplication.Category>, Microsoft.LightSwitch.Details.Framework.EntitySetDetails<LightSwitchApplication.Category>>)((Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<LightSwitchApplication.Category, LightSwitchApplication.Category.DetailsClass>)this.Details).EntitySet).Details.DataService.Details.DataWorkspace;
+				return (LightSwitchApplication.DataWorkspace)this.Details.EntitySet.Details.DataService.Details.DataWorkspace;
 			}
 		}
 

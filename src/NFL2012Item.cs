@@ -24,7 +24,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return (Microsoft.LightSwitch.IApplication<DataWorkspace>)LightSwitchApplication.Application.Current;
+                return LightSwitchApplication.Application.Current;
             }
         }
 

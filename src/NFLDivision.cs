@@ -17,7 +17,7 @@ namespace LightSwitchApplication
         [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         [DebuggerNonUserCode]
         public NFLDivision()
-            : this((EntitySet<NFLDivision>)null)
+            : this(null)
         {
         }
 

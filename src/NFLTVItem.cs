@@ -9,7 +9,7 @@ namespace LightSwitchApplication
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public NFLTVItem() : 
-                this((global::Microsoft.LightSwitch.Framework.EntitySet<NFLTVItem>)(null))
+                this(null)
         {
         }
         
@@ -61,7 +61,7 @@ namespace LightSwitchApplication
                 // This walks from the entity's details to its entity set, then to that set's data
                 // service, then to the service's workspace. It relies on the entity being attached
                 // to a set, because the chain goes through the EntitySet of the details.
-                return (DataWorkspace)((global::Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<global::Microsoft.LightSwitch.Framework.EntitySet<NFLTVItem>, global::Microsoft.LightSwitch.Details.Framework.EntitySetDetails<NFLTVItem>>)((global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<NFLTVItem, NFLTVItem.DetailsClass>)this.Details).EntitySet).Details.DataService.Details.DataWorkspace;
+                return (DataWorkspace)this.Details.EntitySet.Details.DataService.Details.DataWorkspace;
             }
         }
         

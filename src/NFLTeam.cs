@@ -36,7 +36,7 @@ namespace LightSwitchApplication
 
             get
             {
-                return (DataWorkspace)((global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<NFLTeam, NFLTeam.DetailsClass>)this.Details).EntitySet.Details.DataService.Details.DataWorkspace;
+                return (DataWorkspace)this.Details.EntitySet.Details.DataService.Details.DataWorkspace;
             }
         }
 

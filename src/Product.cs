@@ -13,7 +13,7 @@ namespace LightSwitchApplication
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
         public Product() : 
-                this(((Microsoft.LightSwitch.Framework.EntitySet<LightSwitchApplication.Product>)(null)))
+                this(null)
         {
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -39,7 +39,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((LightSwitchApplication.DataWorkspace)(((Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<Microsoft.LightSwitch.Framework.EntitySet<LightSwitchApplication.Product>, Microsoft.LightSwitch.Details.Framework.EntitySetDetails<LightSwitchApplication.Product>>)(((Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<LightSwitchApplication.Product, LightSwitchApplication.Product.DetailsClass>)(this.Details)).EntitySet)).Details.DataService.Details.DataWorkspace));
+                return ((LightSwitchApplication.DataWorkspace)(this.Details.EntitySet.Details.DataService.Details.DataWorkspace));
             }
         }
         
@@ -492,7 +492,7 @@ namespace LightSwitchApplication
 
                 private static int _Id_GetImplementationValue(LightSwitchApplication.Product.DetailsClass d)
                 {
-                    return ((LightSwitchApplication.Product.DetailsClass.IImplementation)(d.ImplementationEntity)).Id;
+                    return d.ImplementationEntity.Id;
                 }
 
                 private static void _Id_SetImplementationValue(
@@ -500,7 +500,7 @@ namespace LightSwitchApplication
                             int v
                         )
                 {
-                    ((LightSwitchApplication.Product.DetailsClass.IImplementation)(d.ImplementationEntity)).Id = v;
+                    d.ImplementationEntity.Id = v;
                 }
 
                 private static void _Id_OnValueChanged(LightSwitchApplication.Product e)
@@ -542,7 +542,7 @@ namespace LightSwitchApplication
 
                 private static string _Name_GetImplementationValue(LightSwitchApplication.Product.DetailsClass d)
                 {
-                    return ((LightSwitchApplication.Product.DetailsClass.IImplementation)(d.ImplementationEntity)).Name;
+                    return d.ImplementationEntity.Name;
                 }
 
                 private static void _Name_SetImplementationValue(
@@ -550,7 +550,7 @@ namespace LightSwitchApplication
                             string v
                         )
                 {
-                    ((LightSwitchApplication.Product.DetailsClass.IImplementation)(d.ImplementationEntity)).Name = v;
+                    d.ImplementationEntity.Name = v;
                 }
 
                 private static void _Name_OnValueChanged(LightSwitchApplication.Product e)
@@ -592,7 +592,7 @@ namespace LightSwitchApplication
 
                 private static string _QuantityPerUnit_GetImplementationValue(LightSwitchApplication.Product.DetailsClass d)
                 {
-                    return ((LightSwitchApplication.Product.DetailsClass.IImplementation)(d.ImplementationEntity)).QuantityPerUnit;
+                    return d.ImplementationEntity.QuantityPerUnit;
                 }
 
                 private static void _QuantityPerUnit_SetImplementationValue(
@@ -600,7 +600,7 @@ namespace LightSwitchApplication
                             string v
                         )
                 {
-                    ((LightSwitchApplication.Product.DetailsClass.IImplementation)(d.ImplementationEntity)).QuantityPerUnit = v;
+                    d.ImplementationEntity.QuantityPerUnit = v;
                 }
 
                 private static void _QuantityPerUnit_OnValueChanged(LightSwitchApplication.Product e)
@@ -642,7 +642,7 @@ namespace LightSwitchApplication
 
                 private static System.Nullable<decimal> _UnitPrice_GetImplementationValue(LightSwitchApplication.Product.DetailsClass d)
                 {
-                    return ((LightSwitchApplication.Product.DetailsClass.IImplementation)(d.ImplementationEntity)).UnitPrice;
+                    return d.ImplementationEntity.UnitPrice;
                 }
 
                 private static void _UnitPrice_SetImplementationValue(
@@ -650,7 +650,7 @@ namespace LightSwitchApplication
                             System.Nullable<decimal> v
                         )
                 {
-                    ((LightSwitchApplication.Product.DetailsClass.IImplementation)(d.ImplementationEntity)).UnitPrice = v;
+                    d.ImplementationEntity.UnitPrice = v;
                 }
 
                 private static void _UnitPrice_OnValueChanged(LightSwitchApplication.Product e)
@@ -692,7 +692,7 @@ namespace LightSwitchApplication
 
                 private static System.Nullable<int> _UnitsInStock_GetImplementationValue(LightSwitchApplication.Product.DetailsClass d)
                 {
-                    return ((LightSwitchApplication.Product.DetailsClass.IImplementation)(d.ImplementationEntity)).UnitsInStock;
+                    return d.ImplementationEntity.UnitsInStock;
                 }
 
                 private static void _UnitsInStock_SetImplementationValue(
@@ -700,7 +700,7 @@ namespace LightSwitchApplication
                             System.Nullable<int> v
                         )
                 {
-                    ((LightSwitchApplication.Product.DetailsClass.IImplementation)(d.ImplementationEntity)).UnitsInStock = v;
+                    d.ImplementationEntity.UnitsInStock = v;
                 }
 
                 private static void _UnitsInStock_OnValueChanged(LightSwitchApplication.Product e)
@@ -742,7 +742,7 @@ namespace LightSwitchApplication
 
                 private static System.Nullable<int> _UnitsOnOrder_GetImplementationValue(LightSwitchApplication.Product.DetailsClass d)
                 {
-                    return ((LightSwitchApplication.Product.DetailsClass.IImplementation)(d.ImplementationEntity)).UnitsOnOrder;
+                    return d.ImplementationEntity.UnitsOnOrder;
                 }
 
                 private static void _UnitsOnOrder_SetImplementationValue(
@@ -750,7 +750,7 @@ namespace LightSwitchApplication
                             System.Nullable<int> v
                         )
                 {
-                    ((LightSwitchApplication.Product.DetailsClass.IImplementation)(d.ImplementationEntity)).UnitsOnOrder = v;
+                    d.ImplementationEntity.UnitsOnOrder = v;
                 }
 
                 private static void _UnitsOnOrder_OnValueChanged(LightSwitchApplication.Product e)
@@ -792,7 +792,7 @@ namespace LightSwitchApplication
 
                 private static System.Nullable<int> _ReorderLevel_GetImplementationValue(LightSwitchApplication.Product.DetailsClass d)
                 {
-                    return ((LightSwitchApplication.Product.DetailsClass.IImplementation)(d.ImplementationEntity)).ReorderLevel;
+                    return d.ImplementationEntity.ReorderLevel;
                 }
 
                 private static void _ReorderLevel_SetImplementationValue(
@@ -800,7 +800,7 @@ namespace LightSwitchApplication
                             System.Nullable<int> v
                         )
                 {
-                    ((LightSwitchApplication.Product.DetailsClass.IImplementation)(d.ImplementationEntity)).ReorderLevel = v;
+                    d.ImplementationEntity.ReorderLevel = v;
                 }
 
                 private static void _ReorderLevel_OnValueChanged(LightSwitchApplication.Product e)
@@ -842,7 +842,7 @@ namespace LightSwitchApplication
 
                 private static bool _Discontinued_GetImplementationValue(LightSwitchApplication.Product.DetailsClass d)
                 {
-                    return ((LightSwitchApplication.Product.DetailsClass.IImplementation)(d.ImplementationEntity)).Discontinued;
+                    return d.ImplementationEntity.Discontinued;
                 }
 
                 private static void _Discontinued_SetImplementationValue(
@@ -850,7 +850,7 @@ namespace LightSwitchApplication
                             bool v
                         )
                 {
-                    ((LightSwitchApplication.Product.DetailsClass.IImplementation)(d.ImplementationEntity)).Discontinued = v;
+                    d.ImplementationEntity.Discontinued = v;
                 }
 
                 private static void _Discontinued_OnValueChanged(LightSwitchApplication.Product e)
@@ -892,7 +892,7 @@ namespace LightSwitchApplication
 
                 private static byte[] _RowVersion_GetImplementationValue(LightSwitchApplication.Product.DetailsClass d)
                 {
-                    return ((LightSwitchApplication.Product.DetailsClass.IImplementation)(d.ImplementationEntity)).RowVersion;
+                    return d.ImplementationEntity.RowVersion;
                 }
 
                 private static void _RowVersion_SetImplementationValue(
@@ -900,7 +900,7 @@ namespace LightSwitchApplication
                             byte[] v
                         )
                 {
-                    ((LightSwitchApplication.Product.DetailsClass.IImplementation)(d.ImplementationEntity)).RowVersion = v;
+                    d.ImplementationEntity.RowVersion = v;
                 }
 
                 private static void _RowVersion_OnValueChanged(LightSwitchApplication.Product e)
@@ -942,7 +942,7 @@ namespace LightSwitchApplication
 
                 private static Microsoft.LightSwitch.Internal.IEntityImplementation _Category_GetCoreImplementationValue(LightSwitchApplication.Product.DetailsClass d)
                 {
-                    return ((LightSwitchApplication.Product.DetailsClass.IImplementation)(d.ImplementationEntity)).Category;
+                    return d.ImplementationEntity.Category;
                 }
 
                 private static LightSwitchApplication.Category _Category_GetImplementationValue(LightSwitchApplication.Product.DetailsClass d)
